@@ -1,0 +1,640 @@
+using Aspose.Email.Mapi;
+using OSTtovCardConverter;
+using Welbelix;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace OSTtovCardConverter {
+    public partial class Form1 : Form {
+        /// <summary>
+        /// Builds the form's control tree inside suspended layout, so every control is sized and
+        /// placed before one final layout pass.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.mainSplitContainer = new System.Windows.Forms.SplitContainer();
+            this.lowerButton = new System.Windows.Forms.Button();
+            this.upperButton = new System.Windows.Forms.Button();
+            this.folderTreeView = new System.Windows.Forms.TreeView();
+            this.contentSplitContainer = new System.Windows.Forms.SplitContainer();
+            this.contactListView = new Welbelix.FastObjectListView();
+            this.checkColumn = new Welbelix.OLVColumn();
+            this.iconColumn = new Welbelix.OLVColumn();
+            this.statusColumn = new Welbelix.OLVColumn();
+            this.firstTextColumn = new Welbelix.OLVColumn();
+            this.secondTextColumn = new Welbelix.OLVColumn();
+            this.thirdTextColumn = new Welbelix.OLVColumn();
+            this.previewSplitContainer = new System.Windows.Forms.SplitContainer();
+            this.row4ValueLabel = new System.Windows.Forms.Label();
+            this.row4CaptionLabel = new System.Windows.Forms.Label();
+            this.row3ValueLabel = new System.Windows.Forms.Label();
+            this.row3CaptionLabel = new System.Windows.Forms.Label();
+            this.row1CaptionLabel = new System.Windows.Forms.Label();
+            this.row1ValueLabel = new System.Windows.Forms.Label();
+            this.cornerCaptionLabel = new System.Windows.Forms.Label();
+            this.row2ValueLabel = new System.Windows.Forms.Label();
+            this.cornerValueLabel = new System.Windows.Forms.Label();
+            this.row2CaptionLabel = new System.Windows.Forms.Label();
+            this.previewBrowser = new System.Windows.Forms.WebBrowser();
+            this.sideListView = new System.Windows.Forms.ListView();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
+            this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.infoStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.treeImageList = new System.Windows.Forms.ImageList(this.components);
+            this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
+            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+            this.footerPanel = new System.Windows.Forms.Panel();
+            this.footerRightLabel = new System.Windows.Forms.Label();
+            this.footerMiddleLabel = new System.Windows.Forms.Label();
+            this.footerLeftLabel = new System.Windows.Forms.Label();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.toolButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolButton5 = new System.Windows.Forms.ToolStripButton();
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.listImageList = new System.Windows.Forms.ImageList(this.components);
+            this.mainSplitContainer.Panel1.SuspendLayout();
+            this.mainSplitContainer.Panel2.SuspendLayout();
+            this.mainSplitContainer.SuspendLayout();
+            this.contentSplitContainer.Panel1.SuspendLayout();
+            this.contentSplitContainer.Panel2.SuspendLayout();
+            this.contentSplitContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.contactListView)).BeginInit();
+            this.previewSplitContainer.Panel1.SuspendLayout();
+            this.previewSplitContainer.Panel2.SuspendLayout();
+            this.previewSplitContainer.SuspendLayout();
+            this.statusStrip.SuspendLayout();
+            this.footerPanel.SuspendLayout();
+            this.toolStrip.SuspendLayout();
+            this.menuStrip.SuspendLayout();
+            this.SuspendLayout();
+            // mainSplitContainer
+            this.mainSplitContainer.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.mainSplitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.mainSplitContainer.Location = new System.Drawing.Point(0, 111);
+            this.mainSplitContainer.Name = ResourceKeys.GetString(4258);
+            // mainSplitContainer.Panel1
+            this.mainSplitContainer.Panel1.Controls.Add(this.lowerButton);
+            this.mainSplitContainer.Panel1.Controls.Add(this.upperButton);
+            this.mainSplitContainer.Panel1.Controls.Add(this.folderTreeView);
+            // mainSplitContainer.Panel2
+            this.mainSplitContainer.Panel2.Controls.Add(this.contentSplitContainer);
+            this.mainSplitContainer.Size = new System.Drawing.Size(1103, 566);
+            this.mainSplitContainer.SplitterDistance = 270;
+            this.mainSplitContainer.TabIndex = 3;
+            // lowerButton
+            this.lowerButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lowerButton.Image = global::OSTtovCardConverter.Properties.Resources.contact;
+            this.lowerButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lowerButton.Location = new System.Drawing.Point(0, 533);
+            this.lowerButton.Name = ResourceKeys.GetString(3688);
+            this.lowerButton.Size = new System.Drawing.Size(271, 33);
+            this.lowerButton.TabIndex = 24;
+            this.lowerButton.Text = ResourceKeys.GetString(4292);
+            this.lowerButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lowerButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.lowerButton.UseVisualStyleBackColor = true;
+            this.lowerButton.Click += new System.EventHandler(this.LowerButton_Click);
+            // upperButton
+            this.upperButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.upperButton.Image = global::OSTtovCardConverter.Properties.Resources.GetUpperButtonImage();
+            this.upperButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.upperButton.Location = new System.Drawing.Point(0, 501);
+            this.upperButton.Name = ResourceKeys.GetString(3962);
+            this.upperButton.Size = new System.Drawing.Size(271, 33);
+            this.upperButton.TabIndex = 23;
+            this.upperButton.Text = ResourceKeys.GetString(4320);
+            this.upperButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.upperButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.upperButton.UseVisualStyleBackColor = true;
+            this.upperButton.Click += new System.EventHandler(this.UpperButton_Click);
+            // folderTreeView
+            this.folderTreeView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.folderTreeView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.folderTreeView.CheckBoxes = true;
+            this.folderTreeView.FullRowSelect = true;
+            this.folderTreeView.HotTracking = true;
+            this.folderTreeView.Location = new System.Drawing.Point(0, 0);
+            this.folderTreeView.Name = ResourceKeys.GetString(4346);
+            this.folderTreeView.ShowNodeToolTips = true;
+            this.folderTreeView.Size = new System.Drawing.Size(270, 501);
+            this.folderTreeView.TabIndex = 0;
+            this.folderTreeView.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.FolderTreeView_AfterCheck);
+            this.folderTreeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.FolderTreeView_AfterSelect);
+            // contentSplitContainer
+            this.contentSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.contentSplitContainer.Location = new System.Drawing.Point(0, 0);
+            this.contentSplitContainer.Name = ResourceKeys.GetString(4368);
+            this.contentSplitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // contentSplitContainer.Panel1
+            this.contentSplitContainer.Panel1.Controls.Add(this.contactListView);
+            // contentSplitContainer.Panel2
+            this.contentSplitContainer.Panel2.Controls.Add(this.previewSplitContainer);
+            this.contentSplitContainer.Size = new System.Drawing.Size(829, 566);
+            this.contentSplitContainer.SplitterDistance = 176;
+            this.contentSplitContainer.TabIndex = 0;
+            // contactListView
+            this.contactListView.AllColumns.Add(this.checkColumn);
+            this.contactListView.AllColumns.Add(this.iconColumn);
+            this.contactListView.AllColumns.Add(this.statusColumn);
+            this.contactListView.AllColumns.Add(this.firstTextColumn);
+            this.contactListView.AllColumns.Add(this.secondTextColumn);
+            this.contactListView.AllColumns.Add(this.thirdTextColumn);
+            this.contactListView.AllowColumnReorder = true;
+            this.contactListView.AllowDrop = true;
+            this.contactListView.CellEditUseWholeCell = false;
+            this.contactListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.checkColumn,
+            this.iconColumn,
+            this.statusColumn,
+            this.firstTextColumn,
+            this.secondTextColumn,
+            this.thirdTextColumn});
+            this.contactListView.Cursor = System.Windows.Forms.Cursors.Default;
+            this.contactListView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.contactListView.FullRowSelect = true;
+            this.contactListView.GridLines = true;
+            this.contactListView.HeaderUsesThemes = true;
+            this.contactListView.HeaderWordWrap = true;
+            this.contactListView.HideSelection = false;
+            this.contactListView.HighlightBackgroundColor = System.Drawing.Color.Empty;
+            this.contactListView.HighlightForegroundColor = System.Drawing.Color.Empty;
+            this.contactListView.IncludeColumnHeadersInCopy = true;
+            this.contactListView.LargeImageList = this.listImageList;
+            this.contactListView.Location = new System.Drawing.Point(0, 0);
+            this.contactListView.Name = ResourceKeys.GetString(4402);
+            this.contactListView.ShowGroups = false;
+            this.contactListView.ShowImagesOnSubItems = true;
+            this.contactListView.Size = new System.Drawing.Size(829, 176);
+            this.contactListView.SmallImageList = this.listImageList;
+            this.contactListView.TabIndex = 2;
+            this.contactListView.TriStateCheckBoxes = true;
+            this.contactListView.UseCompatibleStateImageBehavior = false;
+            this.contactListView.UseSubItemCheckBoxes = true;
+            this.contactListView.View = System.Windows.Forms.View.Details;
+            this.contactListView.VirtualMode = true;
+            this.contactListView.SelectedIndexChanged += new System.EventHandler(this.ContactListView_SelectedIndexChanged);
+            // checkColumn
+            this.checkColumn.AspectName = "";
+            this.checkColumn.ButtonMaxWidth = 222;
+            this.checkColumn.Groupable = false;
+            this.checkColumn.HeaderCheckBox = true;
+            this.checkColumn.HeaderForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.checkColumn.Text = "";
+            this.checkColumn.Width = 50;
+            // iconColumn
+            this.iconColumn.AspectName = "";
+            this.iconColumn.ButtonMaxWidth = 333;
+            this.iconColumn.HeaderImageKey = ResourceKeys.GetString(4436);
+            this.iconColumn.ImageAspectName = "";
+            this.iconColumn.Text = "";
+            this.iconColumn.ToolTipText = ResourceKeys.GetString(4436);
+            this.iconColumn.Width = 49;
+            // statusColumn
+            this.statusColumn.AspectName = "";
+            this.statusColumn.Groupable = false;
+            this.statusColumn.HeaderImageKey = ResourceKeys.GetString(4460);
+            this.statusColumn.ImageAspectName = "";
+            this.statusColumn.Sortable = false;
+            this.statusColumn.Text = "";
+            this.statusColumn.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.statusColumn.Width = 42;
+            // firstTextColumn
+            this.firstTextColumn.AspectName = ResourceKeys.GetString(4476);
+            this.firstTextColumn.Text = ResourceKeys.GetString(4476);
+            this.firstTextColumn.Width = 260;
+            // secondTextColumn
+            this.secondTextColumn.AspectName = ResourceKeys.GetString(4488);
+            this.secondTextColumn.FillsFreeSpace = true;
+            this.secondTextColumn.Text = ResourceKeys.GetString(4488);
+            this.secondTextColumn.Width = 260;
+            // thirdTextColumn
+            this.thirdTextColumn.AspectName = ResourceKeys.GetString(4506);
+            this.thirdTextColumn.Text = ResourceKeys.GetString(4506);
+            this.thirdTextColumn.Width = 160;
+            // previewSplitContainer
+            this.previewSplitContainer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.previewSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.previewSplitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.previewSplitContainer.IsSplitterFixed = true;
+            this.previewSplitContainer.Location = new System.Drawing.Point(0, 0);
+            this.previewSplitContainer.Name = ResourceKeys.GetString(4518);
+            this.previewSplitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // previewSplitContainer.Panel1
+            this.previewSplitContainer.Panel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(4552))));
+            this.previewSplitContainer.Panel1.Controls.Add(this.row4ValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row4CaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row3ValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row3CaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row1CaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row1ValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.cornerCaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row2ValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.cornerValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.row2CaptionLabel);
+            // previewSplitContainer.Panel2
+            this.previewSplitContainer.Panel2.Controls.Add(this.previewBrowser);
+            this.previewSplitContainer.Panel2.Controls.Add(this.sideListView);
+            this.previewSplitContainer.Size = new System.Drawing.Size(829, 386);
+            this.previewSplitContainer.SplitterDistance = 84;
+            this.previewSplitContainer.TabIndex = 11;
+            // row4ValueLabel
+            this.row4ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.row4ValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row4ValueLabel.Location = new System.Drawing.Point(55, 67);
+            this.row4ValueLabel.Name = ResourceKeys.GetString(236);
+            this.row4ValueLabel.Size = new System.Drawing.Size(457, 13);
+            this.row4ValueLabel.TabIndex = 31;
+            // row4CaptionLabel
+            this.row4CaptionLabel.AutoSize = true;
+            this.row4CaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row4CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.row4CaptionLabel.Location = new System.Drawing.Point(2, 67);
+            this.row4CaptionLabel.Name = ResourceKeys.GetString(1152);
+            this.row4CaptionLabel.Size = new System.Drawing.Size(26, 13);
+            this.row4CaptionLabel.TabIndex = 30;
+            this.row4CaptionLabel.Text = ResourceKeys.GetString(4632);
+            // row3ValueLabel
+            this.row3ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.row3ValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row3ValueLabel.Location = new System.Drawing.Point(55, 47);
+            this.row3ValueLabel.Name = ResourceKeys.GetString(126);
+            this.row3ValueLabel.Size = new System.Drawing.Size(457, 13);
+            this.row3ValueLabel.TabIndex = 29;
+            // row3CaptionLabel
+            this.row3CaptionLabel.AutoSize = true;
+            this.row3CaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row3CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.row3CaptionLabel.Location = new System.Drawing.Point(2, 47);
+            this.row3CaptionLabel.Name = ResourceKeys.GetString(174);
+            this.row3CaptionLabel.Size = new System.Drawing.Size(26, 13);
+            this.row3CaptionLabel.TabIndex = 28;
+            this.row3CaptionLabel.Text = ResourceKeys.GetString(4642);
+            // row1CaptionLabel
+            this.row1CaptionLabel.AutoSize = true;
+            this.row1CaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row1CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.row1CaptionLabel.Location = new System.Drawing.Point(2, 5);
+            this.row1CaptionLabel.Name = ResourceKeys.GetString(370);
+            this.row1CaptionLabel.Size = new System.Drawing.Size(42, 13);
+            this.row1CaptionLabel.TabIndex = 24;
+            this.row1CaptionLabel.Text = ResourceKeys.GetString(4652);
+            // row1ValueLabel
+            this.row1ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.row1ValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row1ValueLabel.Location = new System.Drawing.Point(50, 5);
+            this.row1ValueLabel.Name = ResourceKeys.GetString(4668);
+            this.row1ValueLabel.Size = new System.Drawing.Size(462, 13);
+            this.row1ValueLabel.TabIndex = 26;
+            // cornerCaptionLabel
+            this.cornerCaptionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cornerCaptionLabel.AutoSize = true;
+            this.cornerCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.cornerCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cornerCaptionLabel.Location = new System.Drawing.Point(617, 3);
+            this.cornerCaptionLabel.Name = ResourceKeys.GetString(72);
+            this.cornerCaptionLabel.Size = new System.Drawing.Size(38, 13);
+            this.cornerCaptionLabel.TabIndex = 22;
+            this.cornerCaptionLabel.Text = ResourceKeys.GetString(4682);
+            // row2ValueLabel
+            this.row2ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.row2ValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row2ValueLabel.Location = new System.Drawing.Point(55, 26);
+            this.row2ValueLabel.Name = ResourceKeys.GetString(4696);
+            this.row2ValueLabel.Size = new System.Drawing.Size(457, 13);
+            this.row2ValueLabel.TabIndex = 27;
+            // cornerValueLabel
+            this.cornerValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cornerValueLabel.AutoSize = true;
+            this.cornerValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.cornerValueLabel.Location = new System.Drawing.Point(660, 3);
+            this.cornerValueLabel.Name = ResourceKeys.GetString(4716);
+            this.cornerValueLabel.Size = new System.Drawing.Size(19, 13);
+            this.cornerValueLabel.TabIndex = 23;
+            this.cornerValueLabel.Text = ResourceKeys.GetString(4730);
+            // row2CaptionLabel
+            this.row2CaptionLabel.AutoSize = true;
+            this.row2CaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.row2CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.row2CaptionLabel.Location = new System.Drawing.Point(2, 26);
+            this.row2CaptionLabel.Name = ResourceKeys.GetString(346);
+            this.row2CaptionLabel.Size = new System.Drawing.Size(54, 13);
+            this.row2CaptionLabel.TabIndex = 25;
+            this.row2CaptionLabel.Text = ResourceKeys.GetString(4742);
+            // previewBrowser
+            this.previewBrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.previewBrowser.Location = new System.Drawing.Point(0, 0);
+            this.previewBrowser.MinimumSize = new System.Drawing.Size(20, 20);
+            this.previewBrowser.Name = ResourceKeys.GetString(4762);
+            this.previewBrowser.Size = new System.Drawing.Size(633, 296);
+            this.previewBrowser.TabIndex = 0;
+            this.previewBrowser.Url = new System.Uri("", System.UriKind.Relative);
+            // sideListView
+            this.sideListView.Alignment = System.Windows.Forms.ListViewAlignment.Left;
+            this.sideListView.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.sideListView.BackColor = System.Drawing.Color.White;
+            this.sideListView.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sideListView.Location = new System.Drawing.Point(635, 0);
+            this.sideListView.Name = ResourceKeys.GetString(4788);
+            this.sideListView.Scrollable = false;
+            this.sideListView.Size = new System.Drawing.Size(191, 294);
+            this.sideListView.TabIndex = 18;
+            this.sideListView.UseCompatibleStateImageBehavior = false;
+            this.sideListView.View = System.Windows.Forms.View.Tile;
+            // statusStrip
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.progressBar,
+            this.statusLabel,
+            this.infoStatusLabel});
+            this.statusStrip.Location = new System.Drawing.Point(0, 719);
+            this.statusStrip.Name = ResourceKeys.GetString(4810);
+            this.statusStrip.Size = new System.Drawing.Size(1103, 22);
+            this.statusStrip.TabIndex = 4;
+            this.statusStrip.Text = ResourceKeys.GetString(4828);
+            // progressBar
+            this.progressBar.Name = ResourceKeys.GetString(4854);
+            this.progressBar.Size = new System.Drawing.Size(300, 16);
+            // statusLabel
+            this.statusLabel.Name = ResourceKeys.GetString(4882);
+            this.statusLabel.Size = new System.Drawing.Size(0, 17);
+            // infoStatusLabel
+            this.infoStatusLabel.BackColor = System.Drawing.Color.Transparent;
+            this.infoStatusLabel.Name = ResourceKeys.GetString(4910);
+            this.infoStatusLabel.Size = new System.Drawing.Size(71, 17);
+            this.infoStatusLabel.Text = ResourceKeys.GetString(4956);
+            // treeImageList
+            this.treeImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(ResourceKeys.GetString(4986))));
+            this.treeImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.treeImageList.Images.SetKeyName(0, ResourceKeys.GetString(5034));
+            this.treeImageList.Images.SetKeyName(1, ResourceKeys.GetString(5054));
+            this.treeImageList.Images.SetKeyName(2, ResourceKeys.GetString(5082));
+            this.treeImageList.Images.SetKeyName(3, ResourceKeys.GetString(5110));
+            this.treeImageList.Images.SetKeyName(4, ResourceKeys.GetString(5136));
+            this.treeImageList.Images.SetKeyName(5, ResourceKeys.GetString(5158));
+            this.treeImageList.Images.SetKeyName(6, ResourceKeys.GetString(5180));
+            this.treeImageList.Images.SetKeyName(7, ResourceKeys.GetString(5206));
+            this.treeImageList.Images.SetKeyName(8, ResourceKeys.GetString(5234));
+            this.treeImageList.Images.SetKeyName(9, ResourceKeys.GetString(5256));
+            this.treeImageList.Images.SetKeyName(10, ResourceKeys.GetString(5276));
+            // openFileDialog
+            this.openFileDialog.DefaultExt = ResourceKeys.GetString(5304);
+            this.openFileDialog.FileName = ResourceKeys.GetString(5318);
+            // footerPanel
+            this.footerPanel.BackColor = System.Drawing.Color.Transparent;
+            this.footerPanel.Controls.Add(this.footerRightLabel);
+            this.footerPanel.Controls.Add(this.footerMiddleLabel);
+            this.footerPanel.Controls.Add(this.footerLeftLabel);
+            this.footerPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.footerPanel.Location = new System.Drawing.Point(0, 679);
+            this.footerPanel.Name = ResourceKeys.GetString(5352);
+            this.footerPanel.Size = new System.Drawing.Size(1103, 40);
+            this.footerPanel.TabIndex = 27;
+            // footerRightLabel
+            this.footerRightLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.footerRightLabel.AutoSize = true;
+            this.footerRightLabel.BackColor = System.Drawing.Color.Transparent;
+            this.footerRightLabel.Location = new System.Drawing.Point(655, 14);
+            this.footerRightLabel.Name = ResourceKeys.GetString(1014);
+            this.footerRightLabel.Size = new System.Drawing.Size(383, 13);
+            this.footerRightLabel.TabIndex = 32;
+            this.footerRightLabel.Text = ResourceKeys.GetString(5368);
+            // footerMiddleLabel
+            this.footerMiddleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.footerMiddleLabel.AutoSize = true;
+            this.footerMiddleLabel.BackColor = System.Drawing.Color.Transparent;
+            this.footerMiddleLabel.Location = new System.Drawing.Point(276, 14);
+            this.footerMiddleLabel.Name = ResourceKeys.GetString(1064);
+            this.footerMiddleLabel.Size = new System.Drawing.Size(221, 13);
+            this.footerMiddleLabel.TabIndex = 31;
+            this.footerMiddleLabel.Text = ResourceKeys.GetString(5522);
+            // footerLeftLabel
+            this.footerLeftLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.footerLeftLabel.AutoSize = true;
+            this.footerLeftLabel.BackColor = System.Drawing.Color.Transparent;
+            this.footerLeftLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.footerLeftLabel.Location = new System.Drawing.Point(12, 14);
+            this.footerLeftLabel.Name = ResourceKeys.GetString(5608);
+            this.footerLeftLabel.Size = new System.Drawing.Size(229, 13);
+            this.footerLeftLabel.TabIndex = 30;
+            this.footerLeftLabel.Text = ResourceKeys.GetString(5626);
+            // toolStrip
+            this.toolStrip.AutoSize = false;
+            this.toolStrip.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5694))));
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolButton1,
+            this.toolSeparator1,
+            this.toolButton2,
+            this.toolSeparator2,
+            this.toolButton3,
+            this.toolSeparator3,
+            this.toolButton4,
+            this.toolSeparator4,
+            this.toolButton5});
+            this.toolStrip.Location = new System.Drawing.Point(0, 24);
+            this.toolStrip.Name = ResourceKeys.GetString(5750);
+            this.toolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toolStrip.Size = new System.Drawing.Size(1103, 87);
+            this.toolStrip.TabIndex = 28;
+            this.toolStrip.Text = ResourceKeys.GetString(5750);
+            // toolButton1
+            this.toolButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolButton1.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5774))));
+            this.toolButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolButton1.Name = ResourceKeys.GetString(5822);
+            this.toolButton1.Size = new System.Drawing.Size(104, 84);
+            this.toolButton1.Text = ResourceKeys.GetString(5822);
+            this.toolButton1.Click += new System.EventHandler(this.ToolButton1_Click);
+            // toolSeparator1
+            this.toolSeparator1.Name = ResourceKeys.GetString(5858);
+            this.toolSeparator1.Size = new System.Drawing.Size(6, 87);
+            // toolButton2
+            this.toolButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolButton2.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5900))));
+            this.toolButton2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolButton2.Name = ResourceKeys.GetString(5948);
+            this.toolButton2.Size = new System.Drawing.Size(104, 84);
+            this.toolButton2.Text = ResourceKeys.GetString(5948);
+            this.toolButton2.Click += new System.EventHandler(this.ToolButton2_Click);
+            // toolSeparator2
+            this.toolSeparator2.Name = ResourceKeys.GetString(5984);
+            this.toolSeparator2.Size = new System.Drawing.Size(6, 87);
+            // toolButton3
+            this.toolButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolButton3.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6026))));
+            this.toolButton3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolButton3.Name = ResourceKeys.GetString(6074);
+            this.toolButton3.Size = new System.Drawing.Size(104, 84);
+            this.toolButton3.Text = ResourceKeys.GetString(6074);
+            this.toolButton3.Click += new System.EventHandler(this.ToolButton3_Click);
+            // toolSeparator3
+            this.toolSeparator3.Name = ResourceKeys.GetString(6110);
+            this.toolSeparator3.Size = new System.Drawing.Size(6, 87);
+            // toolButton4
+            this.toolButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolButton4.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6152))));
+            this.toolButton4.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolButton4.Name = ResourceKeys.GetString(6200);
+            this.toolButton4.Size = new System.Drawing.Size(104, 84);
+            this.toolButton4.Text = ResourceKeys.GetString(6200);
+            this.toolButton4.Click += new System.EventHandler(this.ToolButton4_Click);
+            // toolSeparator4
+            this.toolSeparator4.Name = ResourceKeys.GetString(6236);
+            this.toolSeparator4.Size = new System.Drawing.Size(6, 87);
+            // toolButton5
+            this.toolButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolButton5.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6278))));
+            this.toolButton5.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolButton5.Name = ResourceKeys.GetString(6326);
+            this.toolButton5.Size = new System.Drawing.Size(104, 84);
+            this.toolButton5.Text = ResourceKeys.GetString(6326);
+            this.toolButton5.Click += new System.EventHandler(this.ToolButton5_Click);
+            // menuStrip
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileMenuItem,
+            this.helpMenuItem});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = ResourceKeys.GetString(6362);
+            this.menuStrip.Size = new System.Drawing.Size(1103, 24);
+            this.menuStrip.TabIndex = 29;
+            this.menuStrip.Text = ResourceKeys.GetString(6362);
+            // fileMenuItem
+            this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileMenuItem1,
+            this.fileMenuItem2,
+            this.fileMenuItem3});
+            this.fileMenuItem.Name = ResourceKeys.GetString(6386);
+            this.fileMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.fileMenuItem.Text = ResourceKeys.GetString(6432);
+            // fileMenuItem1
+            this.fileMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6446))));
+            this.fileMenuItem1.Name = ResourceKeys.GetString(6504);
+            this.fileMenuItem1.Size = new System.Drawing.Size(152, 22);
+            this.fileMenuItem1.Text = ResourceKeys.GetString(6550);
+            this.fileMenuItem1.Click += new System.EventHandler(this.FileMenuItem1_Click);
+            // fileMenuItem2
+            this.fileMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6562))));
+            this.fileMenuItem2.Name = ResourceKeys.GetString(6624);
+            this.fileMenuItem2.Size = new System.Drawing.Size(152, 22);
+            this.fileMenuItem2.Text = ResourceKeys.GetString(6674);
+            this.fileMenuItem2.Click += new System.EventHandler(this.FileMenuItem2_Click);
+            // fileMenuItem3
+            this.fileMenuItem3.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6690))));
+            this.fileMenuItem3.Name = ResourceKeys.GetString(6748);
+            this.fileMenuItem3.Size = new System.Drawing.Size(152, 22);
+            this.fileMenuItem3.Text = ResourceKeys.GetString(6794);
+            this.fileMenuItem3.Click += new System.EventHandler(this.FileMenuItem3_Click);
+            // helpMenuItem
+            this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.helpMenuItem1,
+            this.helpMenuItem2,
+            this.helpMenuItem3});
+            this.helpMenuItem.Name = ResourceKeys.GetString(6806);
+            this.helpMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.helpMenuItem.Text = ResourceKeys.GetString(6852);
+            // helpMenuItem1
+            this.helpMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6866))));
+            this.helpMenuItem1.Name = ResourceKeys.GetString(6940);
+            this.helpMenuItem1.Size = new System.Drawing.Size(166, 22);
+            this.helpMenuItem1.Text = ResourceKeys.GetString(7002);
+            this.helpMenuItem1.Click += new System.EventHandler(this.HelpMenuItem1_Click);
+            // helpMenuItem2
+            this.helpMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7032))));
+            this.helpMenuItem2.Name = ResourceKeys.GetString(7114);
+            this.helpMenuItem2.Size = new System.Drawing.Size(166, 22);
+            this.helpMenuItem2.Text = ResourceKeys.GetString(3720);
+            this.helpMenuItem2.Click += new System.EventHandler(this.HelpMenuItem2_Click);
+            // helpMenuItem3
+            this.helpMenuItem3.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7184))));
+            this.helpMenuItem3.Name = ResourceKeys.GetString(7244);
+            this.helpMenuItem3.Size = new System.Drawing.Size(166, 22);
+            this.helpMenuItem3.Text = ResourceKeys.GetString(7292);
+            this.helpMenuItem3.Click += new System.EventHandler(this.HelpMenuItem3_Click);
+            // listImageList
+            this.listImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(ResourceKeys.GetString(7306))));
+            this.listImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.listImageList.Images.SetKeyName(0, ResourceKeys.GetString(4460));
+            this.listImageList.Images.SetKeyName(1, ResourceKeys.GetString(7354));
+            this.listImageList.Images.SetKeyName(2, ResourceKeys.GetString(4436));
+            this.listImageList.Images.SetKeyName(3, ResourceKeys.GetString(7366));
+            this.listImageList.Images.SetKeyName(4, ResourceKeys.GetString(7376));
+            this.listImageList.Images.SetKeyName(5, ResourceKeys.GetString(7386));
+            this.listImageList.Images.SetKeyName(6, ResourceKeys.GetString(7396));
+            this.listImageList.Images.SetKeyName(7, ResourceKeys.GetString(7408));
+            // Form1
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Lavender;
+            this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7420))));
+            this.ClientSize = new System.Drawing.Size(1103, 741);
+            this.Controls.Add(this.toolStrip);
+            this.Controls.Add(this.footerPanel);
+            this.Controls.Add(this.mainSplitContainer);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.menuStrip);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(ResourceKeys.GetString(1452))));
+            this.MainMenuStrip = this.menuStrip;
+            this.Name = ResourceKeys.GetString(7466);
+            this.Text = ResourceKeys.GetString(7480);
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.Form1_Load);
+            this.mainSplitContainer.Panel1.ResumeLayout(false);
+            this.mainSplitContainer.Panel2.ResumeLayout(false);
+            this.mainSplitContainer.ResumeLayout(false);
+            this.contentSplitContainer.Panel1.ResumeLayout(false);
+            this.contentSplitContainer.Panel2.ResumeLayout(false);
+            this.contentSplitContainer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.contactListView)).EndInit();
+            this.previewSplitContainer.Panel1.ResumeLayout(false);
+            this.previewSplitContainer.Panel1.PerformLayout();
+            this.previewSplitContainer.Panel2.ResumeLayout(false);
+            this.previewSplitContainer.ResumeLayout(false);
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.footerPanel.ResumeLayout(false);
+            this.footerPanel.PerformLayout();
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
