@@ -8,6 +8,68 @@ using System.Windows.Forms;
 
 namespace OSTtovCardConverter {
     public partial class Form1 : Form {
+        public Form1() {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e) {
+        }
+
+        private void FileMenuItem1_Click(object sender, EventArgs e) {
+        }
+
+        private void FileMenuItem2_Click(object sender, EventArgs e) {
+        }
+
+        private void FileMenuItem3_Click(object sender, EventArgs e) {
+        }
+
+        private void HelpMenuItem1_Click(object sender, EventArgs e) {
+        }
+
+        private void HelpMenuItem2_Click(object sender, EventArgs e) {
+        }
+
+        private void HelpMenuItem3_Click(object sender, EventArgs e) {
+        }
+
+        private void ToolButton1_Click(object sender, EventArgs e) {
+        }
+
+        private void ToolButton2_Click(object sender, EventArgs e) {
+        }
+
+        private void ToolButton3_Click(object sender, EventArgs e) {
+        }
+
+        private void ToolButton4_Click(object sender, EventArgs e) {
+        }
+
+        private void ToolButton5_Click(object sender, EventArgs e) {
+        }
+
+        private void UpperButton_Click(object sender, EventArgs e) {
+        }
+
+        private void LowerButton_Click(object sender, EventArgs e) {
+        }
+
+        private void FolderTreeView_AfterCheck(object sender, TreeViewEventArgs e) {
+        }
+
+        private void FolderTreeView_AfterSelect(object sender, TreeViewEventArgs e) {
+        }
+
+        private void ContactListView_SelectedIndexChanged(object sender, EventArgs e) {
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Builds the form's control tree inside suspended layout, so every control is sized and
         /// placed before one final layout pass.
@@ -636,5 +698,63 @@ namespace OSTtovCardConverter {
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components;
+        internal SplitContainer mainSplitContainer;
+        internal Button lowerButton;
+        internal Button upperButton;
+        internal TreeView folderTreeView;
+        internal SplitContainer contentSplitContainer;
+        internal FastObjectListView contactListView;
+        internal OLVColumn checkColumn;
+        internal OLVColumn iconColumn;
+        internal OLVColumn statusColumn;
+        internal OLVColumn firstTextColumn;
+        internal OLVColumn secondTextColumn;
+        internal OLVColumn thirdTextColumn;
+        internal SplitContainer previewSplitContainer;
+        internal Label row4ValueLabel;
+        internal Label row4CaptionLabel;
+        internal Label row3ValueLabel;
+        internal Label row3CaptionLabel;
+        internal Label row1CaptionLabel;
+        internal Label row1ValueLabel;
+        internal Label cornerCaptionLabel;
+        internal Label row2ValueLabel;
+        internal Label cornerValueLabel;
+        internal Label row2CaptionLabel;
+        internal WebBrowser previewBrowser;
+        internal ListView sideListView;
+        internal StatusStrip statusStrip;
+        internal ToolStripProgressBar progressBar;
+        internal ToolStripStatusLabel statusLabel;
+        internal ToolStripStatusLabel infoStatusLabel;
+        internal ImageList treeImageList;
+        internal FolderBrowserDialog folderBrowserDialog;
+        internal OpenFileDialog openFileDialog;
+        internal Panel footerPanel;
+        internal Label footerRightLabel;
+        internal Label footerMiddleLabel;
+        internal Label footerLeftLabel;
+        internal ToolStrip toolStrip;
+        internal ToolStripButton toolButton1;
+        internal ToolStripSeparator toolSeparator1;
+        internal ToolStripButton toolButton2;
+        internal ToolStripSeparator toolSeparator2;
+        internal ToolStripButton toolButton3;
+        internal ToolStripSeparator toolSeparator3;
+        internal ToolStripButton toolButton4;
+        internal ToolStripSeparator toolSeparator4;
+        internal ToolStripButton toolButton5;
+        internal MenuStrip menuStrip;
+        internal ToolStripMenuItem fileMenuItem;
+        internal ToolStripMenuItem fileMenuItem1;
+        internal ToolStripMenuItem fileMenuItem2;
+        internal ToolStripMenuItem fileMenuItem3;
+        internal ToolStripMenuItem helpMenuItem;
+        internal ToolStripMenuItem helpMenuItem1;
+        internal ToolStripMenuItem helpMenuItem2;
+        internal ToolStripMenuItem helpMenuItem3;
+        internal ImageList listImageList;
     }
 }
