@@ -1,21 +1,74 @@
 using Aspose.Email.Mapi;
+using Aspose.Email.Storage.Pst;
 using OSTtovCardConverter;
 using Welbelix;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace OSTtovCardConverter {
     public partial class Form1 : Form {
+        private PersonalStorage storage;
+
         public Form1() {
             InitializeComponent();
         }
 
         private void Form1_Load(object sender, EventArgs e) {
+            // The columns' AspectNames are hidden, so each cell's value is given by a getter.
+            firstTextColumn.AspectGetter = row => ((MapiMessage)row).SenderName;
+            secondTextColumn.AspectGetter = row => ((MapiMessage)row).Subject;
+            thirdTextColumn.AspectGetter = row => DateText(((MapiMessage)row).DeliveryTime);
         }
 
         private void FileMenuItem1_Click(object sender, EventArgs e) {
+            if (openFileDialog.ShowDialog(this) == DialogResult.OK) {
+                OpenStorage(openFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Reads the storage file in place of the one read before and shows its folders. A file
+        /// that is not a storage throws, and the window stays as it was.
+        /// </summary>
+        internal void OpenStorage(string path) {
+            PersonalStorage opened = PersonalStorage.FromFile(path);
+            if (storage != null) {
+                storage.Dispose();
+            }
+            storage = opened;
+            ShowAllFolders();
+            statusLabel.Text = path;
+        }
+
+        private void ShowAllFolders() {
+            folderTreeView.Nodes.Clear();
+            TreeNode root = FolderNode(storage.RootFolder);
+            folderTreeView.Nodes.Add(root);
+            root.Expand();
+        }
+
+        private static TreeNode FolderNode(FolderInfo folder) {
+            TreeNode node = new TreeNode(folder.DisplayName) { Tag = folder };
+            foreach (FolderInfo child in folder.GetSubFolders()) {
+                node.Nodes.Add(FolderNode(child));
+            }
+            return node;
+        }
+
+        private void AddContactFolders(FolderInfo folder) {
+            if (folder.ContainerClass == "IPF.Contact") {
+                folderTreeView.Nodes.Add(new TreeNode(folder.DisplayName) { Tag = folder });
+            }
+            foreach (FolderInfo child in folder.GetSubFolders()) {
+                AddContactFolders(child);
+            }
+        }
+
+        private static string DateText(DateTime time) {
+            return time == DateTime.MinValue ? "" : time.ToString();
         }
 
         private void FileMenuItem2_Click(object sender, EventArgs e) {
@@ -34,6 +87,7 @@ namespace OSTtovCardConverter {
         }
 
         private void ToolButton1_Click(object sender, EventArgs e) {
+            FileMenuItem1_Click(sender, e);
         }
 
         private void ToolButton2_Click(object sender, EventArgs e) {
@@ -49,23 +103,60 @@ namespace OSTtovCardConverter {
         }
 
         private void UpperButton_Click(object sender, EventArgs e) {
+            if (storage != null) {
+                ShowAllFolders();
+            }
         }
 
         private void LowerButton_Click(object sender, EventArgs e) {
+            if (storage != null) {
+                folderTreeView.Nodes.Clear();
+                AddContactFolders(storage.RootFolder);
+            }
         }
 
         private void FolderTreeView_AfterCheck(object sender, TreeViewEventArgs e) {
         }
 
         private void FolderTreeView_AfterSelect(object sender, TreeViewEventArgs e) {
+            FolderInfo folder = (FolderInfo)e.Node.Tag;
+            contactListView.SetObjects(folder.GetContents().Select(storage.ExtractMessage).ToList());
+            ShowPreview(null);
         }
 
         private void ContactListView_SelectedIndexChanged(object sender, EventArgs e) {
+            ShowPreview(contactListView.SelectedObject as MapiMessage);
+        }
+
+        /// <summary>
+        /// Shows the message's sender, subject, To, Cc, date, body and attachments; null clears them.
+        /// </summary>
+        private void ShowPreview(MapiMessage message) {
+            sideListView.Items.Clear();
+            if (message == null) {
+                row1ValueLabel.Text = row2ValueLabel.Text = row3ValueLabel.Text = row4ValueLabel.Text = "";
+                cornerValueLabel.Text = previewBrowser.DocumentText = "";
+                return;
+            }
+            row1ValueLabel.Text = message.SenderName;
+            row2ValueLabel.Text = message.Subject;
+            row3ValueLabel.Text = message.DisplayTo;
+            row4ValueLabel.Text = message.DisplayCc;
+            cornerValueLabel.Text = DateText(message.DeliveryTime);
+            previewBrowser.DocumentText = string.IsNullOrEmpty(message.BodyHtml) ? message.Body : message.BodyHtml;
+            foreach (MapiAttachment attachment in message.Attachments) {
+                sideListView.Items.Add(attachment.FileName);
+            }
         }
 
         protected override void Dispose(bool disposing) {
-            if (disposing && components != null) {
-                components.Dispose();
+            if (disposing) {
+                if (components != null) {
+                    components.Dispose();
+                }
+                if (storage != null) {
+                    storage.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

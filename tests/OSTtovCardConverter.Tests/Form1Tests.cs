@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -9,19 +11,120 @@ namespace OSTtovCardConverter.Tests
 {
     public class Form1Tests
     {
+        private static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-storage.xml");
+
+        private static Form1 ShowForm()
+        {
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static string[] NodeTexts(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+        }
+
         [Fact]
         public void StartShowsTheMainWindow()
         {
-            using (var form = new Form1())
+            using (var form = ShowForm())
             {
-                form.Show();
-                Application.DoEvents();
                 Assert.True(form.Visible);
                 Assert.Equal(new[] { 3, 3 }, form.menuStrip.Items.Cast<ToolStripMenuItem>().Select(m => m.DropDownItems.Count));
                 Assert.Equal(5, form.toolStrip.Items.OfType<ToolStripButton>().Count());
                 Assert.Equal(6, form.contactListView.Columns.Count);
                 Assert.Equal(8, form.listImageList.Images.Count);
                 Assert.Equal(11, form.treeImageList.Images.Count);
+            }
+        }
+
+        [Fact]
+        public void OpenFillsTheFolderTree()
+        {
+            using (var form = ShowForm())
+            {
+                form.OpenStorage(Sample);
+                TreeNode root = Assert.Single(form.folderTreeView.Nodes.Cast<TreeNode>());
+                Assert.Equal("Root", root.Text);
+                Assert.True(root.IsExpanded);
+                Assert.Equal(new[] { "Inbox", "Contacts" }, NodeTexts(root.Nodes));
+                Assert.Equal(new[] { "Suppliers" }, NodeTexts(root.Nodes[1].Nodes));
+                Assert.Equal(Sample, form.statusLabel.Text);
+            }
+        }
+
+        [Fact]
+        public void FileThatIsNotAStorageIsRefused()
+        {
+            string notStorage = Path.GetTempFileName();
+            File.WriteAllText(notStorage, "plain text");
+            using (var form = ShowForm())
+            {
+                form.OpenStorage(Sample);
+                Assert.ThrowsAny<Exception>(() => form.OpenStorage(notStorage));
+                Assert.Equal("Root", form.folderTreeView.Nodes[0].Text);
+                Assert.Equal(Sample, form.statusLabel.Text);
+            }
+            File.Delete(notStorage);
+        }
+
+        [Fact]
+        public void SelectingAFolderListsItsRows()
+        {
+            using (var form = ShowForm())
+            {
+                form.OpenStorage(Sample);
+                TreeNode root = form.folderTreeView.Nodes[0];
+                form.folderTreeView.SelectedNode = root.Nodes[0];
+                Assert.Equal(2, form.contactListView.VirtualListSize);
+                ListViewItem first = form.contactListView.Items[0], second = form.contactListView.Items[1];
+                Assert.Equal(new[] { "Bob Stone", "Lunch", new DateTime(2026, 3, 1, 12, 30, 0).ToString() },
+                    first.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(3).Select(c => c.Text));
+                Assert.Equal("", second.SubItems[5].Text);
+
+                form.contactListView.SelectedIndices.Add(0);
+                form.folderTreeView.SelectedNode = root.Nodes[1];
+                Assert.Equal(3, form.contactListView.VirtualListSize);
+                Assert.Equal("Ann Lee", form.contactListView.Items[0].SubItems[4].Text);
+                Assert.Equal("", form.row2ValueLabel.Text);
+                Assert.Empty(form.sideListView.Items);
+            }
+        }
+
+        [Fact]
+        public void SelectingARowFillsThePreview()
+        {
+            using (var form = ShowForm())
+            {
+                form.OpenStorage(Sample);
+                form.folderTreeView.SelectedNode = form.folderTreeView.Nodes[0].Nodes[0];
+                form.contactListView.SelectedIndices.Add(0);
+                Assert.Equal("Bob Stone", form.row1ValueLabel.Text);
+                Assert.Equal("Lunch", form.row2ValueLabel.Text);
+                Assert.Equal("Ann Lee", form.row3ValueLabel.Text);
+                Assert.Equal("Cy Ray", form.row4ValueLabel.Text);
+                Assert.Equal(new DateTime(2026, 3, 1, 12, 30, 0).ToString(), form.cornerValueLabel.Text);
+                Assert.Equal("menu.pdf", Assert.Single(form.sideListView.Items.Cast<ListViewItem>()).Text);
+            }
+        }
+
+        [Fact]
+        public void LowerButtonShowsContactFoldersAndUpperButtonAllFolders()
+        {
+            using (var form = ShowForm())
+            {
+                form.lowerButton.PerformClick();
+                form.upperButton.PerformClick();
+                Assert.Empty(form.folderTreeView.Nodes);
+
+                form.OpenStorage(Sample);
+                form.lowerButton.PerformClick();
+                Assert.Equal(new[] { "Contacts", "Suppliers" }, NodeTexts(form.folderTreeView.Nodes));
+                form.upperButton.PerformClick();
+                Assert.Equal(new[] { "Root" }, NodeTexts(form.folderTreeView.Nodes));
+                Assert.Equal(new[] { "Inbox", "Contacts" }, NodeTexts(form.folderTreeView.Nodes[0].Nodes));
             }
         }
     }
