@@ -4,6 +4,7 @@ using OSTtovCardConverter;
 using Welbelix;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -72,18 +73,85 @@ namespace OSTtovCardConverter {
         }
 
         private void FileMenuItem2_Click(object sender, EventArgs e) {
+            List<FolderInfo> folders = CheckedFolders();
+            if (folders.Count == 0) {
+                MessageBox.Show(this, "Check the folders whose contacts you want to save.", Text);
+                return;
+            }
+            if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK) {
+                ExportContacts(folders, folderBrowserDialog.SelectedPath);
+                MessageBox.Show(this, statusLabel.Text, Text);
+            }
+        }
+
+        /// <summary>
+        /// The folders of the checked nodes, at every level of the tree.
+        /// </summary>
+        internal List<FolderInfo> CheckedFolders() {
+            List<FolderInfo> folders = new List<FolderInfo>();
+            AddCheckedFolders(folderTreeView.Nodes, folders);
+            return folders;
+        }
+
+        private static void AddCheckedFolders(TreeNodeCollection nodes, List<FolderInfo> folders) {
+            foreach (TreeNode node in nodes) {
+                if (node.Checked) {
+                    folders.Add((FolderInfo)node.Tag);
+                }
+                AddCheckedFolders(node.Nodes, folders);
+            }
+        }
+
+        /// <summary>
+        /// Saves every contact item of the folders as a vCard file in the directory, named after the
+        /// contact's display name; other items are passed over.
+        /// </summary>
+        internal void ExportContacts(List<FolderInfo> folders, string directory) {
+            List<MapiContact> contacts = folders.SelectMany(folder => folder.GetContents())
+                .Select(storage.ExtractMessage)
+                .Where(message => message.MessageClass == "IPM.Contact")
+                .Select(message => (MapiContact)message.ToMapiMessageItem())
+                .ToList();
+            progressBar.Value = 0;
+            progressBar.Maximum = contacts.Count;
+            foreach (MapiContact contact in contacts) {
+                contact.Save(ContactPath(directory, contact.NameInfo.DisplayName), ContactSaveFormat.VCard);
+                progressBar.Value++;
+            }
+            statusLabel.Text = contacts.Count + " contacts saved to " + directory;
+        }
+
+        /// <summary>
+        /// A path for a new .vcf file: characters a file name can't hold are replaced, and a name
+        /// already taken gets a number, as in "Ann Lee (2).vcf".
+        /// </summary>
+        private static string ContactPath(string directory, string displayName) {
+            string name = string.Join("_", displayName.Split(Path.GetInvalidFileNameChars()));
+            string path = Path.Combine(directory, name + ".vcf");
+            for (int number = 2; File.Exists(path); number++) {
+                path = Path.Combine(directory, name + " (" + number + ").vcf");
+            }
+            return path;
         }
 
         private void FileMenuItem3_Click(object sender, EventArgs e) {
+            Close();
         }
 
         private void HelpMenuItem1_Click(object sender, EventArgs e) {
+            MessageBox.Show(this, "Open an Outlook offline storage file from the File menu or the first toolbar button. "
+                + "Select a folder in the tree to list its items, and select an item to preview it. "
+                + "Check the folders whose contacts you want, then choose Export and a folder: "
+                + "each contact is saved there as a vCard (.vcf) file.", Text);
         }
 
         private void HelpMenuItem2_Click(object sender, EventArgs e) {
+            MessageBox.Show(this, footerLeftLabel.Text + Environment.NewLine + footerMiddleLabel.Text
+                + Environment.NewLine + footerRightLabel.Text, Text);
         }
 
         private void HelpMenuItem3_Click(object sender, EventArgs e) {
+            MessageBox.Show(this, ProductName + " " + ProductVersion, Text);
         }
 
         private void ToolButton1_Click(object sender, EventArgs e) {
@@ -91,15 +159,19 @@ namespace OSTtovCardConverter {
         }
 
         private void ToolButton2_Click(object sender, EventArgs e) {
+            FileMenuItem2_Click(sender, e);
         }
 
         private void ToolButton3_Click(object sender, EventArgs e) {
+            HelpMenuItem1_Click(sender, e);
         }
 
         private void ToolButton4_Click(object sender, EventArgs e) {
+            HelpMenuItem3_Click(sender, e);
         }
 
         private void ToolButton5_Click(object sender, EventArgs e) {
+            FileMenuItem3_Click(sender, e);
         }
 
         private void UpperButton_Click(object sender, EventArgs e) {
@@ -116,6 +188,10 @@ namespace OSTtovCardConverter {
         }
 
         private void FolderTreeView_AfterCheck(object sender, TreeViewEventArgs e) {
+            // Each child's own AfterCheck passes the state on to the folders under it.
+            foreach (TreeNode child in e.Node.Nodes) {
+                child.Checked = e.Node.Checked;
+            }
         }
 
         private void FolderTreeView_AfterSelect(object sender, TreeViewEventArgs e) {

@@ -127,5 +127,55 @@ namespace OSTtovCardConverter.Tests
                 Assert.Equal(new[] { "Inbox", "Contacts" }, NodeTexts(form.folderTreeView.Nodes[0].Nodes));
             }
         }
+
+        [Fact]
+        public void CheckingAFolderChecksTheOnesUnderIt()
+        {
+            using (var form = ShowForm())
+            {
+                form.OpenStorage(Sample);
+                TreeNode root = form.folderTreeView.Nodes[0], contacts = root.Nodes[1];
+                root.Checked = true;
+                Assert.True(root.Nodes[0].Checked && contacts.Checked && contacts.Nodes[0].Checked);
+                contacts.Checked = false;
+                Assert.False(contacts.Nodes[0].Checked);
+                Assert.True(root.Nodes[0].Checked);
+            }
+        }
+
+        [Fact]
+        public void ExportSavesOneVCardPerContactOfTheCheckedFolders()
+        {
+            string directory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(directory);
+            using (var form = ShowForm())
+            {
+                form.OpenStorage(Sample);
+                Assert.Empty(form.CheckedFolders());
+                form.folderTreeView.Nodes[0].Nodes[1].Checked = true;
+                form.ExportContacts(form.CheckedFolders(), directory);
+
+                Assert.Equal(new[] { "Ann Lee (2).vcf", "Ann Lee.vcf", "Bolt_Nut Co.vcf" },
+                    Directory.GetFiles(directory).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
+                Assert.Equal("BEGIN:VCARD\r\nVERSION:3.0\r\nN:Lee;Ann;;;\r\nFN:Ann Lee\r\nORG:Acme\r\n"
+                    + "EMAIL;TYPE=INTERNET:ann@example.org\r\nTEL:+1 555 0100\r\nEND:VCARD\r\n",
+                    File.ReadAllText(Path.Combine(directory, "Ann Lee.vcf")));
+                Assert.Contains("EMAIL;TYPE=INTERNET:ann.lee@example.net\r\n", File.ReadAllText(Path.Combine(directory, "Ann Lee (2).vcf")));
+                Assert.Equal(3, form.progressBar.Value);
+                Assert.Equal(3, form.progressBar.Maximum);
+                Assert.StartsWith("3 ", form.statusLabel.Text);
+            }
+            Directory.Delete(directory, true);
+        }
+
+        [Fact]
+        public void ExitClosesTheWindow()
+        {
+            Form1 fromMenu = ShowForm(), fromToolbar = ShowForm();
+            fromMenu.fileMenuItem3.PerformClick();
+            fromToolbar.toolButton5.PerformClick();
+            Assert.True(fromMenu.IsDisposed);
+            Assert.True(fromToolbar.IsDisposed);
+        }
     }
 }
