@@ -35,7 +35,7 @@ namespace Welbelix
         public void SetObjects(IEnumerable collection)
         {
             SelectedIndices.Clear();
-            objects = collection == null ? new List<object>() : collection.Cast<object>().ToList();
+            objects = collection.Cast<object>().ToList();
             VirtualListSize = objects.Count;
             Invalidate();
         }
