@@ -24,7 +24,7 @@ namespace OSTtovCardConverter {
             thirdTextColumn.AspectGetter = row => DateText(((MapiMessage)row).DeliveryTime);
         }
 
-        private void FileMenuItem1_Click(object sender, EventArgs e) {
+        private void OpenMenuItem_Click(object sender, EventArgs e) {
             if (openFileDialog.ShowDialog(this) == DialogResult.OK) {
                 OpenStorage(openFileDialog.FileName);
             }
@@ -72,7 +72,7 @@ namespace OSTtovCardConverter {
             return time == DateTime.MinValue ? "" : time.ToString();
         }
 
-        private void FileMenuItem2_Click(object sender, EventArgs e) {
+        private void ExportMenuItem_Click(object sender, EventArgs e) {
             List<FolderInfo> folders = CheckedFolders();
             if (folders.Count == 0) {
                 MessageBox.Show(this, "Check the folders whose contacts you want to save.", Text);
@@ -134,44 +134,44 @@ namespace OSTtovCardConverter {
             return path;
         }
 
-        private void FileMenuItem3_Click(object sender, EventArgs e) {
+        private void ExitMenuItem_Click(object sender, EventArgs e) {
             Close();
         }
 
-        private void HelpMenuItem1_Click(object sender, EventArgs e) {
+        private void HowToUseMenuItem_Click(object sender, EventArgs e) {
             MessageBox.Show(this, "Open an Outlook offline storage file from the File menu or the first toolbar button. "
                 + "Select a folder in the tree to list its items, and select an item to preview it. "
                 + "Check the folders whose contacts you want, then choose Export and a folder: "
                 + "each contact is saved there as a vCard (.vcf) file.", Text);
         }
 
-        private void HelpMenuItem2_Click(object sender, EventArgs e) {
+        private void FooterLinesMenuItem_Click(object sender, EventArgs e) {
             MessageBox.Show(this, footerLeftLabel.Text + Environment.NewLine + footerMiddleLabel.Text
                 + Environment.NewLine + footerRightLabel.Text, Text);
         }
 
-        private void HelpMenuItem3_Click(object sender, EventArgs e) {
+        private void AboutMenuItem_Click(object sender, EventArgs e) {
             MessageBox.Show(this, ProductName + " " + ProductVersion, Text);
         }
 
-        private void ToolButton1_Click(object sender, EventArgs e) {
-            FileMenuItem1_Click(sender, e);
+        private void OpenToolButton_Click(object sender, EventArgs e) {
+            OpenMenuItem_Click(sender, e);
         }
 
-        private void ToolButton2_Click(object sender, EventArgs e) {
-            FileMenuItem2_Click(sender, e);
+        private void ExportToolButton_Click(object sender, EventArgs e) {
+            ExportMenuItem_Click(sender, e);
         }
 
-        private void ToolButton3_Click(object sender, EventArgs e) {
-            HelpMenuItem1_Click(sender, e);
+        private void HowToUseToolButton_Click(object sender, EventArgs e) {
+            HowToUseMenuItem_Click(sender, e);
         }
 
-        private void ToolButton4_Click(object sender, EventArgs e) {
-            HelpMenuItem3_Click(sender, e);
+        private void AboutToolButton_Click(object sender, EventArgs e) {
+            AboutMenuItem_Click(sender, e);
         }
 
-        private void ToolButton5_Click(object sender, EventArgs e) {
-            FileMenuItem3_Click(sender, e);
+        private void ExitToolButton_Click(object sender, EventArgs e) {
+            ExitMenuItem_Click(sender, e);
         }
 
         private void UpperButton_Click(object sender, EventArgs e) {
@@ -282,24 +282,24 @@ namespace OSTtovCardConverter {
             this.footerMiddleLabel = new System.Windows.Forms.Label();
             this.footerLeftLabel = new System.Windows.Forms.Label();
             this.toolStrip = new System.Windows.Forms.ToolStrip();
-            this.toolButton1 = new System.Windows.Forms.ToolStripButton();
+            this.openToolButton = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolButton2 = new System.Windows.Forms.ToolStripButton();
+            this.exportToolButton = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolButton3 = new System.Windows.Forms.ToolStripButton();
+            this.howToUseToolButton = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolButton4 = new System.Windows.Forms.ToolStripButton();
+            this.aboutToolButton = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolButton5 = new System.Windows.Forms.ToolStripButton();
+            this.exitToolButton = new System.Windows.Forms.ToolStripButton();
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.fileMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.howToUseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.footerLinesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listImageList = new System.Windows.Forms.ImageList(this.components);
             this.mainSplitContainer.Panel1.SuspendLayout();
             this.mainSplitContainer.Panel2.SuspendLayout();
@@ -682,78 +682,78 @@ namespace OSTtovCardConverter {
             this.toolStrip.AutoSize = false;
             this.toolStrip.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5694))));
             this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolButton1,
+            this.openToolButton,
             this.toolSeparator1,
-            this.toolButton2,
+            this.exportToolButton,
             this.toolSeparator2,
-            this.toolButton3,
+            this.howToUseToolButton,
             this.toolSeparator3,
-            this.toolButton4,
+            this.aboutToolButton,
             this.toolSeparator4,
-            this.toolButton5});
+            this.exitToolButton});
             this.toolStrip.Location = new System.Drawing.Point(0, 24);
             this.toolStrip.Name = ResourceKeys.GetString(5750);
             this.toolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.toolStrip.Size = new System.Drawing.Size(1103, 87);
             this.toolStrip.TabIndex = 28;
             this.toolStrip.Text = ResourceKeys.GetString(5750);
-            // toolButton1
-            this.toolButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolButton1.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5774))));
-            this.toolButton1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolButton1.Name = ResourceKeys.GetString(5822);
-            this.toolButton1.Size = new System.Drawing.Size(104, 84);
-            this.toolButton1.Text = ResourceKeys.GetString(5822);
-            this.toolButton1.Click += new System.EventHandler(this.ToolButton1_Click);
+            // openToolButton
+            this.openToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.openToolButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5774))));
+            this.openToolButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.openToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.openToolButton.Name = ResourceKeys.GetString(5822);
+            this.openToolButton.Size = new System.Drawing.Size(104, 84);
+            this.openToolButton.Text = ResourceKeys.GetString(5822);
+            this.openToolButton.Click += new System.EventHandler(this.OpenToolButton_Click);
             // toolSeparator1
             this.toolSeparator1.Name = ResourceKeys.GetString(5858);
             this.toolSeparator1.Size = new System.Drawing.Size(6, 87);
-            // toolButton2
-            this.toolButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolButton2.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5900))));
-            this.toolButton2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolButton2.Name = ResourceKeys.GetString(5948);
-            this.toolButton2.Size = new System.Drawing.Size(104, 84);
-            this.toolButton2.Text = ResourceKeys.GetString(5948);
-            this.toolButton2.Click += new System.EventHandler(this.ToolButton2_Click);
+            // exportToolButton
+            this.exportToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.exportToolButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(5900))));
+            this.exportToolButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.exportToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.exportToolButton.Name = ResourceKeys.GetString(5948);
+            this.exportToolButton.Size = new System.Drawing.Size(104, 84);
+            this.exportToolButton.Text = ResourceKeys.GetString(5948);
+            this.exportToolButton.Click += new System.EventHandler(this.ExportToolButton_Click);
             // toolSeparator2
             this.toolSeparator2.Name = ResourceKeys.GetString(5984);
             this.toolSeparator2.Size = new System.Drawing.Size(6, 87);
-            // toolButton3
-            this.toolButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolButton3.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6026))));
-            this.toolButton3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolButton3.Name = ResourceKeys.GetString(6074);
-            this.toolButton3.Size = new System.Drawing.Size(104, 84);
-            this.toolButton3.Text = ResourceKeys.GetString(6074);
-            this.toolButton3.Click += new System.EventHandler(this.ToolButton3_Click);
+            // howToUseToolButton
+            this.howToUseToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.howToUseToolButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6026))));
+            this.howToUseToolButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.howToUseToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.howToUseToolButton.Name = ResourceKeys.GetString(6074);
+            this.howToUseToolButton.Size = new System.Drawing.Size(104, 84);
+            this.howToUseToolButton.Text = ResourceKeys.GetString(6074);
+            this.howToUseToolButton.Click += new System.EventHandler(this.HowToUseToolButton_Click);
             // toolSeparator3
             this.toolSeparator3.Name = ResourceKeys.GetString(6110);
             this.toolSeparator3.Size = new System.Drawing.Size(6, 87);
-            // toolButton4
-            this.toolButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolButton4.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6152))));
-            this.toolButton4.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolButton4.Name = ResourceKeys.GetString(6200);
-            this.toolButton4.Size = new System.Drawing.Size(104, 84);
-            this.toolButton4.Text = ResourceKeys.GetString(6200);
-            this.toolButton4.Click += new System.EventHandler(this.ToolButton4_Click);
+            // aboutToolButton
+            this.aboutToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.aboutToolButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6152))));
+            this.aboutToolButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.aboutToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.aboutToolButton.Name = ResourceKeys.GetString(6200);
+            this.aboutToolButton.Size = new System.Drawing.Size(104, 84);
+            this.aboutToolButton.Text = ResourceKeys.GetString(6200);
+            this.aboutToolButton.Click += new System.EventHandler(this.AboutToolButton_Click);
             // toolSeparator4
             this.toolSeparator4.Name = ResourceKeys.GetString(6236);
             this.toolSeparator4.Size = new System.Drawing.Size(6, 87);
-            // toolButton5
-            this.toolButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolButton5.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6278))));
-            this.toolButton5.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolButton5.Name = ResourceKeys.GetString(6326);
-            this.toolButton5.Size = new System.Drawing.Size(104, 84);
-            this.toolButton5.Text = ResourceKeys.GetString(6326);
-            this.toolButton5.Click += new System.EventHandler(this.ToolButton5_Click);
+            // exitToolButton
+            this.exitToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.exitToolButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6278))));
+            this.exitToolButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.exitToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.exitToolButton.Name = ResourceKeys.GetString(6326);
+            this.exitToolButton.Size = new System.Drawing.Size(104, 84);
+            this.exitToolButton.Text = ResourceKeys.GetString(6326);
+            this.exitToolButton.Click += new System.EventHandler(this.ExitToolButton_Click);
             // menuStrip
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
@@ -765,56 +765,56 @@ namespace OSTtovCardConverter {
             this.menuStrip.Text = ResourceKeys.GetString(6362);
             // fileMenuItem
             this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenuItem1,
-            this.fileMenuItem2,
-            this.fileMenuItem3});
+            this.openMenuItem,
+            this.exportMenuItem,
+            this.exitMenuItem});
             this.fileMenuItem.Name = ResourceKeys.GetString(6386);
             this.fileMenuItem.Size = new System.Drawing.Size(37, 20);
             this.fileMenuItem.Text = ResourceKeys.GetString(6432);
-            // fileMenuItem1
-            this.fileMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6446))));
-            this.fileMenuItem1.Name = ResourceKeys.GetString(6504);
-            this.fileMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.fileMenuItem1.Text = ResourceKeys.GetString(6550);
-            this.fileMenuItem1.Click += new System.EventHandler(this.FileMenuItem1_Click);
-            // fileMenuItem2
-            this.fileMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6562))));
-            this.fileMenuItem2.Name = ResourceKeys.GetString(6624);
-            this.fileMenuItem2.Size = new System.Drawing.Size(152, 22);
-            this.fileMenuItem2.Text = ResourceKeys.GetString(6674);
-            this.fileMenuItem2.Click += new System.EventHandler(this.FileMenuItem2_Click);
-            // fileMenuItem3
-            this.fileMenuItem3.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6690))));
-            this.fileMenuItem3.Name = ResourceKeys.GetString(6748);
-            this.fileMenuItem3.Size = new System.Drawing.Size(152, 22);
-            this.fileMenuItem3.Text = ResourceKeys.GetString(6794);
-            this.fileMenuItem3.Click += new System.EventHandler(this.FileMenuItem3_Click);
+            // openMenuItem
+            this.openMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6446))));
+            this.openMenuItem.Name = ResourceKeys.GetString(6504);
+            this.openMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.openMenuItem.Text = ResourceKeys.GetString(6550);
+            this.openMenuItem.Click += new System.EventHandler(this.OpenMenuItem_Click);
+            // exportMenuItem
+            this.exportMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6562))));
+            this.exportMenuItem.Name = ResourceKeys.GetString(6624);
+            this.exportMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.exportMenuItem.Text = ResourceKeys.GetString(6674);
+            this.exportMenuItem.Click += new System.EventHandler(this.ExportMenuItem_Click);
+            // exitMenuItem
+            this.exitMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6690))));
+            this.exitMenuItem.Name = ResourceKeys.GetString(6748);
+            this.exitMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.exitMenuItem.Text = ResourceKeys.GetString(6794);
+            this.exitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
             // helpMenuItem
             this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.helpMenuItem1,
-            this.helpMenuItem2,
-            this.helpMenuItem3});
+            this.howToUseMenuItem,
+            this.footerLinesMenuItem,
+            this.aboutMenuItem});
             this.helpMenuItem.Name = ResourceKeys.GetString(6806);
             this.helpMenuItem.Size = new System.Drawing.Size(44, 20);
             this.helpMenuItem.Text = ResourceKeys.GetString(6852);
-            // helpMenuItem1
-            this.helpMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6866))));
-            this.helpMenuItem1.Name = ResourceKeys.GetString(6940);
-            this.helpMenuItem1.Size = new System.Drawing.Size(166, 22);
-            this.helpMenuItem1.Text = ResourceKeys.GetString(7002);
-            this.helpMenuItem1.Click += new System.EventHandler(this.HelpMenuItem1_Click);
-            // helpMenuItem2
-            this.helpMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7032))));
-            this.helpMenuItem2.Name = ResourceKeys.GetString(7114);
-            this.helpMenuItem2.Size = new System.Drawing.Size(166, 22);
-            this.helpMenuItem2.Text = ResourceKeys.GetString(3720);
-            this.helpMenuItem2.Click += new System.EventHandler(this.HelpMenuItem2_Click);
-            // helpMenuItem3
-            this.helpMenuItem3.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7184))));
-            this.helpMenuItem3.Name = ResourceKeys.GetString(7244);
-            this.helpMenuItem3.Size = new System.Drawing.Size(166, 22);
-            this.helpMenuItem3.Text = ResourceKeys.GetString(7292);
-            this.helpMenuItem3.Click += new System.EventHandler(this.HelpMenuItem3_Click);
+            // howToUseMenuItem
+            this.howToUseMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(6866))));
+            this.howToUseMenuItem.Name = ResourceKeys.GetString(6940);
+            this.howToUseMenuItem.Size = new System.Drawing.Size(166, 22);
+            this.howToUseMenuItem.Text = ResourceKeys.GetString(7002);
+            this.howToUseMenuItem.Click += new System.EventHandler(this.HowToUseMenuItem_Click);
+            // footerLinesMenuItem
+            this.footerLinesMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7032))));
+            this.footerLinesMenuItem.Name = ResourceKeys.GetString(7114);
+            this.footerLinesMenuItem.Size = new System.Drawing.Size(166, 22);
+            this.footerLinesMenuItem.Text = ResourceKeys.GetString(3720);
+            this.footerLinesMenuItem.Click += new System.EventHandler(this.FooterLinesMenuItem_Click);
+            // aboutMenuItem
+            this.aboutMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(7184))));
+            this.aboutMenuItem.Name = ResourceKeys.GetString(7244);
+            this.aboutMenuItem.Size = new System.Drawing.Size(166, 22);
+            this.aboutMenuItem.Text = ResourceKeys.GetString(7292);
+            this.aboutMenuItem.Click += new System.EventHandler(this.AboutMenuItem_Click);
             // listImageList
             this.listImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(ResourceKeys.GetString(7306))));
             this.listImageList.TransparentColor = System.Drawing.Color.Transparent;
@@ -904,24 +904,24 @@ namespace OSTtovCardConverter {
         internal Label footerMiddleLabel;
         internal Label footerLeftLabel;
         internal ToolStrip toolStrip;
-        internal ToolStripButton toolButton1;
+        internal ToolStripButton openToolButton;
         internal ToolStripSeparator toolSeparator1;
-        internal ToolStripButton toolButton2;
+        internal ToolStripButton exportToolButton;
         internal ToolStripSeparator toolSeparator2;
-        internal ToolStripButton toolButton3;
+        internal ToolStripButton howToUseToolButton;
         internal ToolStripSeparator toolSeparator3;
-        internal ToolStripButton toolButton4;
+        internal ToolStripButton aboutToolButton;
         internal ToolStripSeparator toolSeparator4;
-        internal ToolStripButton toolButton5;
+        internal ToolStripButton exitToolButton;
         internal MenuStrip menuStrip;
         internal ToolStripMenuItem fileMenuItem;
-        internal ToolStripMenuItem fileMenuItem1;
-        internal ToolStripMenuItem fileMenuItem2;
-        internal ToolStripMenuItem fileMenuItem3;
+        internal ToolStripMenuItem openMenuItem;
+        internal ToolStripMenuItem exportMenuItem;
+        internal ToolStripMenuItem exitMenuItem;
         internal ToolStripMenuItem helpMenuItem;
-        internal ToolStripMenuItem helpMenuItem1;
-        internal ToolStripMenuItem helpMenuItem2;
-        internal ToolStripMenuItem helpMenuItem3;
+        internal ToolStripMenuItem howToUseMenuItem;
+        internal ToolStripMenuItem footerLinesMenuItem;
+        internal ToolStripMenuItem aboutMenuItem;
         internal ImageList listImageList;
     }
 }

@@ -172,8 +172,8 @@ namespace OSTtovCardConverter.Tests
         public void ExitClosesTheWindow()
         {
             Form1 fromMenu = ShowForm(), fromToolbar = ShowForm();
-            fromMenu.fileMenuItem3.PerformClick();
-            fromToolbar.toolButton5.PerformClick();
+            fromMenu.exitMenuItem.PerformClick();
+            fromToolbar.exitToolButton.PerformClick();
             Assert.True(fromMenu.IsDisposed);
             Assert.True(fromToolbar.IsDisposed);
         }
