@@ -19,9 +19,9 @@ namespace OSTtovCardConverter {
 
         private void Form1_Load(object sender, EventArgs e) {
             // The columns' AspectNames are hidden, so each cell's value is given by a getter.
-            firstTextColumn.AspectGetter = row => ((MapiMessage)row).SenderName;
-            secondTextColumn.AspectGetter = row => ((MapiMessage)row).Subject;
-            thirdTextColumn.AspectGetter = row => DateText(((MapiMessage)row).DeliveryTime);
+            senderColumn.AspectGetter = row => ((MapiMessage)row).SenderName;
+            subjectColumn.AspectGetter = row => ((MapiMessage)row).Subject;
+            dateColumn.AspectGetter = row => DateText(((MapiMessage)row).DeliveryTime);
         }
 
         private void OpenMenuItem_Click(object sender, EventArgs e) {
@@ -208,20 +208,20 @@ namespace OSTtovCardConverter {
         /// Shows the message's sender, subject, To, Cc, date, body and attachments; null clears them.
         /// </summary>
         private void ShowPreview(MapiMessage message) {
-            sideListView.Items.Clear();
+            attachmentListView.Items.Clear();
             if (message == null) {
-                row1ValueLabel.Text = row2ValueLabel.Text = row3ValueLabel.Text = row4ValueLabel.Text = "";
-                cornerValueLabel.Text = previewBrowser.DocumentText = "";
+                senderValueLabel.Text = subjectValueLabel.Text = toValueLabel.Text = ccValueLabel.Text = "";
+                dateValueLabel.Text = previewBrowser.DocumentText = "";
                 return;
             }
-            row1ValueLabel.Text = message.SenderName;
-            row2ValueLabel.Text = message.Subject;
-            row3ValueLabel.Text = message.DisplayTo;
-            row4ValueLabel.Text = message.DisplayCc;
-            cornerValueLabel.Text = DateText(message.DeliveryTime);
+            senderValueLabel.Text = message.SenderName;
+            subjectValueLabel.Text = message.Subject;
+            toValueLabel.Text = message.DisplayTo;
+            ccValueLabel.Text = message.DisplayCc;
+            dateValueLabel.Text = DateText(message.DeliveryTime);
             previewBrowser.DocumentText = string.IsNullOrEmpty(message.BodyHtml) ? message.Body : message.BodyHtml;
             foreach (MapiAttachment attachment in message.Attachments) {
-                sideListView.Items.Add(attachment.FileName);
+                attachmentListView.Items.Add(attachment.FileName);
             }
         }
 
@@ -254,22 +254,22 @@ namespace OSTtovCardConverter {
             this.checkColumn = new Welbelix.OLVColumn();
             this.iconColumn = new Welbelix.OLVColumn();
             this.statusColumn = new Welbelix.OLVColumn();
-            this.firstTextColumn = new Welbelix.OLVColumn();
-            this.secondTextColumn = new Welbelix.OLVColumn();
-            this.thirdTextColumn = new Welbelix.OLVColumn();
+            this.senderColumn = new Welbelix.OLVColumn();
+            this.subjectColumn = new Welbelix.OLVColumn();
+            this.dateColumn = new Welbelix.OLVColumn();
             this.previewSplitContainer = new System.Windows.Forms.SplitContainer();
-            this.row4ValueLabel = new System.Windows.Forms.Label();
-            this.row4CaptionLabel = new System.Windows.Forms.Label();
-            this.row3ValueLabel = new System.Windows.Forms.Label();
-            this.row3CaptionLabel = new System.Windows.Forms.Label();
-            this.row1CaptionLabel = new System.Windows.Forms.Label();
-            this.row1ValueLabel = new System.Windows.Forms.Label();
-            this.cornerCaptionLabel = new System.Windows.Forms.Label();
-            this.row2ValueLabel = new System.Windows.Forms.Label();
-            this.cornerValueLabel = new System.Windows.Forms.Label();
-            this.row2CaptionLabel = new System.Windows.Forms.Label();
+            this.ccValueLabel = new System.Windows.Forms.Label();
+            this.ccCaptionLabel = new System.Windows.Forms.Label();
+            this.toValueLabel = new System.Windows.Forms.Label();
+            this.toCaptionLabel = new System.Windows.Forms.Label();
+            this.senderCaptionLabel = new System.Windows.Forms.Label();
+            this.senderValueLabel = new System.Windows.Forms.Label();
+            this.dateCaptionLabel = new System.Windows.Forms.Label();
+            this.subjectValueLabel = new System.Windows.Forms.Label();
+            this.dateValueLabel = new System.Windows.Forms.Label();
+            this.subjectCaptionLabel = new System.Windows.Forms.Label();
             this.previewBrowser = new System.Windows.Forms.WebBrowser();
-            this.sideListView = new System.Windows.Forms.ListView();
+            this.attachmentListView = new System.Windows.Forms.ListView();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
             this.statusLabel = new System.Windows.Forms.ToolStripStatusLabel();
@@ -391,9 +391,9 @@ namespace OSTtovCardConverter {
             this.contactListView.AllColumns.Add(this.checkColumn);
             this.contactListView.AllColumns.Add(this.iconColumn);
             this.contactListView.AllColumns.Add(this.statusColumn);
-            this.contactListView.AllColumns.Add(this.firstTextColumn);
-            this.contactListView.AllColumns.Add(this.secondTextColumn);
-            this.contactListView.AllColumns.Add(this.thirdTextColumn);
+            this.contactListView.AllColumns.Add(this.senderColumn);
+            this.contactListView.AllColumns.Add(this.subjectColumn);
+            this.contactListView.AllColumns.Add(this.dateColumn);
             this.contactListView.AllowColumnReorder = true;
             this.contactListView.AllowDrop = true;
             this.contactListView.CellEditUseWholeCell = false;
@@ -401,9 +401,9 @@ namespace OSTtovCardConverter {
             this.checkColumn,
             this.iconColumn,
             this.statusColumn,
-            this.firstTextColumn,
-            this.secondTextColumn,
-            this.thirdTextColumn});
+            this.senderColumn,
+            this.subjectColumn,
+            this.dateColumn});
             this.contactListView.Cursor = System.Windows.Forms.Cursors.Default;
             this.contactListView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.contactListView.FullRowSelect = true;
@@ -453,19 +453,19 @@ namespace OSTtovCardConverter {
             this.statusColumn.Text = "";
             this.statusColumn.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.statusColumn.Width = 42;
-            // firstTextColumn
-            this.firstTextColumn.AspectName = ResourceKeys.GetString(4476);
-            this.firstTextColumn.Text = ResourceKeys.GetString(4476);
-            this.firstTextColumn.Width = 260;
-            // secondTextColumn
-            this.secondTextColumn.AspectName = ResourceKeys.GetString(4488);
-            this.secondTextColumn.FillsFreeSpace = true;
-            this.secondTextColumn.Text = ResourceKeys.GetString(4488);
-            this.secondTextColumn.Width = 260;
-            // thirdTextColumn
-            this.thirdTextColumn.AspectName = ResourceKeys.GetString(4506);
-            this.thirdTextColumn.Text = ResourceKeys.GetString(4506);
-            this.thirdTextColumn.Width = 160;
+            // senderColumn
+            this.senderColumn.AspectName = ResourceKeys.GetString(4476);
+            this.senderColumn.Text = ResourceKeys.GetString(4476);
+            this.senderColumn.Width = 260;
+            // subjectColumn
+            this.subjectColumn.AspectName = ResourceKeys.GetString(4488);
+            this.subjectColumn.FillsFreeSpace = true;
+            this.subjectColumn.Text = ResourceKeys.GetString(4488);
+            this.subjectColumn.Width = 260;
+            // dateColumn
+            this.dateColumn.AspectName = ResourceKeys.GetString(4506);
+            this.dateColumn.Text = ResourceKeys.GetString(4506);
+            this.dateColumn.Width = 160;
             // previewSplitContainer
             this.previewSplitContainer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.previewSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -476,109 +476,109 @@ namespace OSTtovCardConverter {
             this.previewSplitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
             // previewSplitContainer.Panel1
             this.previewSplitContainer.Panel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(ResourceKeys.GetString(4552))));
-            this.previewSplitContainer.Panel1.Controls.Add(this.row4ValueLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row4CaptionLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row3ValueLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row3CaptionLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row1CaptionLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row1ValueLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.cornerCaptionLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row2ValueLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.cornerValueLabel);
-            this.previewSplitContainer.Panel1.Controls.Add(this.row2CaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.ccValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.ccCaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.toValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.toCaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.senderCaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.senderValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.dateCaptionLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.subjectValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.dateValueLabel);
+            this.previewSplitContainer.Panel1.Controls.Add(this.subjectCaptionLabel);
             // previewSplitContainer.Panel2
             this.previewSplitContainer.Panel2.Controls.Add(this.previewBrowser);
-            this.previewSplitContainer.Panel2.Controls.Add(this.sideListView);
+            this.previewSplitContainer.Panel2.Controls.Add(this.attachmentListView);
             this.previewSplitContainer.Size = new System.Drawing.Size(829, 386);
             this.previewSplitContainer.SplitterDistance = 84;
             this.previewSplitContainer.TabIndex = 11;
-            // row4ValueLabel
-            this.row4ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            // ccValueLabel
+            this.ccValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.row4ValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row4ValueLabel.Location = new System.Drawing.Point(55, 67);
-            this.row4ValueLabel.Name = ResourceKeys.GetString(236);
-            this.row4ValueLabel.Size = new System.Drawing.Size(457, 13);
-            this.row4ValueLabel.TabIndex = 31;
-            // row4CaptionLabel
-            this.row4CaptionLabel.AutoSize = true;
-            this.row4CaptionLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row4CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.row4CaptionLabel.Location = new System.Drawing.Point(2, 67);
-            this.row4CaptionLabel.Name = ResourceKeys.GetString(1152);
-            this.row4CaptionLabel.Size = new System.Drawing.Size(26, 13);
-            this.row4CaptionLabel.TabIndex = 30;
-            this.row4CaptionLabel.Text = ResourceKeys.GetString(4632);
-            // row3ValueLabel
-            this.row3ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.ccValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.ccValueLabel.Location = new System.Drawing.Point(55, 67);
+            this.ccValueLabel.Name = ResourceKeys.GetString(236);
+            this.ccValueLabel.Size = new System.Drawing.Size(457, 13);
+            this.ccValueLabel.TabIndex = 31;
+            // ccCaptionLabel
+            this.ccCaptionLabel.AutoSize = true;
+            this.ccCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.ccCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ccCaptionLabel.Location = new System.Drawing.Point(2, 67);
+            this.ccCaptionLabel.Name = ResourceKeys.GetString(1152);
+            this.ccCaptionLabel.Size = new System.Drawing.Size(26, 13);
+            this.ccCaptionLabel.TabIndex = 30;
+            this.ccCaptionLabel.Text = ResourceKeys.GetString(4632);
+            // toValueLabel
+            this.toValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.row3ValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row3ValueLabel.Location = new System.Drawing.Point(55, 47);
-            this.row3ValueLabel.Name = ResourceKeys.GetString(126);
-            this.row3ValueLabel.Size = new System.Drawing.Size(457, 13);
-            this.row3ValueLabel.TabIndex = 29;
-            // row3CaptionLabel
-            this.row3CaptionLabel.AutoSize = true;
-            this.row3CaptionLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row3CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.row3CaptionLabel.Location = new System.Drawing.Point(2, 47);
-            this.row3CaptionLabel.Name = ResourceKeys.GetString(174);
-            this.row3CaptionLabel.Size = new System.Drawing.Size(26, 13);
-            this.row3CaptionLabel.TabIndex = 28;
-            this.row3CaptionLabel.Text = ResourceKeys.GetString(4642);
-            // row1CaptionLabel
-            this.row1CaptionLabel.AutoSize = true;
-            this.row1CaptionLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row1CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.row1CaptionLabel.Location = new System.Drawing.Point(2, 5);
-            this.row1CaptionLabel.Name = ResourceKeys.GetString(370);
-            this.row1CaptionLabel.Size = new System.Drawing.Size(42, 13);
-            this.row1CaptionLabel.TabIndex = 24;
-            this.row1CaptionLabel.Text = ResourceKeys.GetString(4652);
-            // row1ValueLabel
-            this.row1ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.toValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.toValueLabel.Location = new System.Drawing.Point(55, 47);
+            this.toValueLabel.Name = ResourceKeys.GetString(126);
+            this.toValueLabel.Size = new System.Drawing.Size(457, 13);
+            this.toValueLabel.TabIndex = 29;
+            // toCaptionLabel
+            this.toCaptionLabel.AutoSize = true;
+            this.toCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.toCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toCaptionLabel.Location = new System.Drawing.Point(2, 47);
+            this.toCaptionLabel.Name = ResourceKeys.GetString(174);
+            this.toCaptionLabel.Size = new System.Drawing.Size(26, 13);
+            this.toCaptionLabel.TabIndex = 28;
+            this.toCaptionLabel.Text = ResourceKeys.GetString(4642);
+            // senderCaptionLabel
+            this.senderCaptionLabel.AutoSize = true;
+            this.senderCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.senderCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.senderCaptionLabel.Location = new System.Drawing.Point(2, 5);
+            this.senderCaptionLabel.Name = ResourceKeys.GetString(370);
+            this.senderCaptionLabel.Size = new System.Drawing.Size(42, 13);
+            this.senderCaptionLabel.TabIndex = 24;
+            this.senderCaptionLabel.Text = ResourceKeys.GetString(4652);
+            // senderValueLabel
+            this.senderValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.row1ValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row1ValueLabel.Location = new System.Drawing.Point(50, 5);
-            this.row1ValueLabel.Name = ResourceKeys.GetString(4668);
-            this.row1ValueLabel.Size = new System.Drawing.Size(462, 13);
-            this.row1ValueLabel.TabIndex = 26;
-            // cornerCaptionLabel
-            this.cornerCaptionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cornerCaptionLabel.AutoSize = true;
-            this.cornerCaptionLabel.BackColor = System.Drawing.Color.Transparent;
-            this.cornerCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cornerCaptionLabel.Location = new System.Drawing.Point(617, 3);
-            this.cornerCaptionLabel.Name = ResourceKeys.GetString(72);
-            this.cornerCaptionLabel.Size = new System.Drawing.Size(38, 13);
-            this.cornerCaptionLabel.TabIndex = 22;
-            this.cornerCaptionLabel.Text = ResourceKeys.GetString(4682);
-            // row2ValueLabel
-            this.row2ValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.senderValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.senderValueLabel.Location = new System.Drawing.Point(50, 5);
+            this.senderValueLabel.Name = ResourceKeys.GetString(4668);
+            this.senderValueLabel.Size = new System.Drawing.Size(462, 13);
+            this.senderValueLabel.TabIndex = 26;
+            // dateCaptionLabel
+            this.dateCaptionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.dateCaptionLabel.AutoSize = true;
+            this.dateCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.dateCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dateCaptionLabel.Location = new System.Drawing.Point(617, 3);
+            this.dateCaptionLabel.Name = ResourceKeys.GetString(72);
+            this.dateCaptionLabel.Size = new System.Drawing.Size(38, 13);
+            this.dateCaptionLabel.TabIndex = 22;
+            this.dateCaptionLabel.Text = ResourceKeys.GetString(4682);
+            // subjectValueLabel
+            this.subjectValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.row2ValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row2ValueLabel.Location = new System.Drawing.Point(55, 26);
-            this.row2ValueLabel.Name = ResourceKeys.GetString(4696);
-            this.row2ValueLabel.Size = new System.Drawing.Size(457, 13);
-            this.row2ValueLabel.TabIndex = 27;
-            // cornerValueLabel
-            this.cornerValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cornerValueLabel.AutoSize = true;
-            this.cornerValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.cornerValueLabel.Location = new System.Drawing.Point(660, 3);
-            this.cornerValueLabel.Name = ResourceKeys.GetString(4716);
-            this.cornerValueLabel.Size = new System.Drawing.Size(19, 13);
-            this.cornerValueLabel.TabIndex = 23;
-            this.cornerValueLabel.Text = ResourceKeys.GetString(4730);
-            // row2CaptionLabel
-            this.row2CaptionLabel.AutoSize = true;
-            this.row2CaptionLabel.BackColor = System.Drawing.Color.Transparent;
-            this.row2CaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.row2CaptionLabel.Location = new System.Drawing.Point(2, 26);
-            this.row2CaptionLabel.Name = ResourceKeys.GetString(346);
-            this.row2CaptionLabel.Size = new System.Drawing.Size(54, 13);
-            this.row2CaptionLabel.TabIndex = 25;
-            this.row2CaptionLabel.Text = ResourceKeys.GetString(4742);
+            this.subjectValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.subjectValueLabel.Location = new System.Drawing.Point(55, 26);
+            this.subjectValueLabel.Name = ResourceKeys.GetString(4696);
+            this.subjectValueLabel.Size = new System.Drawing.Size(457, 13);
+            this.subjectValueLabel.TabIndex = 27;
+            // dateValueLabel
+            this.dateValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.dateValueLabel.AutoSize = true;
+            this.dateValueLabel.BackColor = System.Drawing.Color.Transparent;
+            this.dateValueLabel.Location = new System.Drawing.Point(660, 3);
+            this.dateValueLabel.Name = ResourceKeys.GetString(4716);
+            this.dateValueLabel.Size = new System.Drawing.Size(19, 13);
+            this.dateValueLabel.TabIndex = 23;
+            this.dateValueLabel.Text = ResourceKeys.GetString(4730);
+            // subjectCaptionLabel
+            this.subjectCaptionLabel.AutoSize = true;
+            this.subjectCaptionLabel.BackColor = System.Drawing.Color.Transparent;
+            this.subjectCaptionLabel.Font = new System.Drawing.Font(ResourceKeys.GetString(3644), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.subjectCaptionLabel.Location = new System.Drawing.Point(2, 26);
+            this.subjectCaptionLabel.Name = ResourceKeys.GetString(346);
+            this.subjectCaptionLabel.Size = new System.Drawing.Size(54, 13);
+            this.subjectCaptionLabel.TabIndex = 25;
+            this.subjectCaptionLabel.Text = ResourceKeys.GetString(4742);
             // previewBrowser
             this.previewBrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
@@ -589,19 +589,19 @@ namespace OSTtovCardConverter {
             this.previewBrowser.Size = new System.Drawing.Size(633, 296);
             this.previewBrowser.TabIndex = 0;
             this.previewBrowser.Url = new System.Uri("", System.UriKind.Relative);
-            // sideListView
-            this.sideListView.Alignment = System.Windows.Forms.ListViewAlignment.Left;
-            this.sideListView.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            // attachmentListView
+            this.attachmentListView.Alignment = System.Windows.Forms.ListViewAlignment.Left;
+            this.attachmentListView.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.sideListView.BackColor = System.Drawing.Color.White;
-            this.sideListView.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.sideListView.Location = new System.Drawing.Point(635, 0);
-            this.sideListView.Name = ResourceKeys.GetString(4788);
-            this.sideListView.Scrollable = false;
-            this.sideListView.Size = new System.Drawing.Size(191, 294);
-            this.sideListView.TabIndex = 18;
-            this.sideListView.UseCompatibleStateImageBehavior = false;
-            this.sideListView.View = System.Windows.Forms.View.Tile;
+            this.attachmentListView.BackColor = System.Drawing.Color.White;
+            this.attachmentListView.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.attachmentListView.Location = new System.Drawing.Point(635, 0);
+            this.attachmentListView.Name = ResourceKeys.GetString(4788);
+            this.attachmentListView.Scrollable = false;
+            this.attachmentListView.Size = new System.Drawing.Size(191, 294);
+            this.attachmentListView.TabIndex = 18;
+            this.attachmentListView.UseCompatibleStateImageBehavior = false;
+            this.attachmentListView.View = System.Windows.Forms.View.Tile;
             // statusStrip
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.progressBar,
@@ -876,22 +876,22 @@ namespace OSTtovCardConverter {
         internal OLVColumn checkColumn;
         internal OLVColumn iconColumn;
         internal OLVColumn statusColumn;
-        internal OLVColumn firstTextColumn;
-        internal OLVColumn secondTextColumn;
-        internal OLVColumn thirdTextColumn;
+        internal OLVColumn senderColumn;
+        internal OLVColumn subjectColumn;
+        internal OLVColumn dateColumn;
         internal SplitContainer previewSplitContainer;
-        internal Label row4ValueLabel;
-        internal Label row4CaptionLabel;
-        internal Label row3ValueLabel;
-        internal Label row3CaptionLabel;
-        internal Label row1CaptionLabel;
-        internal Label row1ValueLabel;
-        internal Label cornerCaptionLabel;
-        internal Label row2ValueLabel;
-        internal Label cornerValueLabel;
-        internal Label row2CaptionLabel;
+        internal Label ccValueLabel;
+        internal Label ccCaptionLabel;
+        internal Label toValueLabel;
+        internal Label toCaptionLabel;
+        internal Label senderCaptionLabel;
+        internal Label senderValueLabel;
+        internal Label dateCaptionLabel;
+        internal Label subjectValueLabel;
+        internal Label dateValueLabel;
+        internal Label subjectCaptionLabel;
         internal WebBrowser previewBrowser;
-        internal ListView sideListView;
+        internal ListView attachmentListView;
         internal StatusStrip statusStrip;
         internal ToolStripProgressBar progressBar;
         internal ToolStripStatusLabel statusLabel;

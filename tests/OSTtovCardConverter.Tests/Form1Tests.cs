@@ -88,8 +88,8 @@ namespace OSTtovCardConverter.Tests
                 form.folderTreeView.SelectedNode = root.Nodes[1];
                 Assert.Equal(3, form.contactListView.VirtualListSize);
                 Assert.Equal("Ann Lee", form.contactListView.Items[0].SubItems[4].Text);
-                Assert.Equal("", form.row2ValueLabel.Text);
-                Assert.Empty(form.sideListView.Items);
+                Assert.Equal("", form.subjectValueLabel.Text);
+                Assert.Empty(form.attachmentListView.Items);
             }
         }
 
@@ -101,12 +101,12 @@ namespace OSTtovCardConverter.Tests
                 form.OpenStorage(Sample);
                 form.folderTreeView.SelectedNode = form.folderTreeView.Nodes[0].Nodes[0];
                 form.contactListView.SelectedIndices.Add(0);
-                Assert.Equal("Bob Stone", form.row1ValueLabel.Text);
-                Assert.Equal("Lunch", form.row2ValueLabel.Text);
-                Assert.Equal("Ann Lee", form.row3ValueLabel.Text);
-                Assert.Equal("Cy Ray", form.row4ValueLabel.Text);
-                Assert.Equal(new DateTime(2026, 3, 1, 12, 30, 0).ToString(), form.cornerValueLabel.Text);
-                Assert.Equal("menu.pdf", Assert.Single(form.sideListView.Items.Cast<ListViewItem>()).Text);
+                Assert.Equal("Bob Stone", form.senderValueLabel.Text);
+                Assert.Equal("Lunch", form.subjectValueLabel.Text);
+                Assert.Equal("Ann Lee", form.toValueLabel.Text);
+                Assert.Equal("Cy Ray", form.ccValueLabel.Text);
+                Assert.Equal(new DateTime(2026, 3, 1, 12, 30, 0).ToString(), form.dateValueLabel.Text);
+                Assert.Equal("menu.pdf", Assert.Single(form.attachmentListView.Items.Cast<ListViewItem>()).Text);
             }
         }
 
