@@ -174,13 +174,13 @@ namespace OSTtovCardConverter {
             ExitMenuItem_Click(sender, e);
         }
 
-        private void UpperButton_Click(object sender, EventArgs e) {
+        private void AllFoldersButton_Click(object sender, EventArgs e) {
             if (storage != null) {
                 ShowAllFolders();
             }
         }
 
-        private void LowerButton_Click(object sender, EventArgs e) {
+        private void ContactFoldersButton_Click(object sender, EventArgs e) {
             if (storage != null) {
                 folderTreeView.Nodes.Clear();
                 AddContactFolders(storage.RootFolder);
@@ -246,8 +246,8 @@ namespace OSTtovCardConverter {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.mainSplitContainer = new System.Windows.Forms.SplitContainer();
-            this.lowerButton = new System.Windows.Forms.Button();
-            this.upperButton = new System.Windows.Forms.Button();
+            this.contactFoldersButton = new System.Windows.Forms.Button();
+            this.allFoldersButton = new System.Windows.Forms.Button();
             this.folderTreeView = new System.Windows.Forms.TreeView();
             this.contentSplitContainer = new System.Windows.Forms.SplitContainer();
             this.contactListView = new Welbelix.FastObjectListView();
@@ -324,42 +324,42 @@ namespace OSTtovCardConverter {
             this.mainSplitContainer.Location = new System.Drawing.Point(0, 111);
             this.mainSplitContainer.Name = ResourceKeys.GetString(4258);
             // mainSplitContainer.Panel1
-            this.mainSplitContainer.Panel1.Controls.Add(this.lowerButton);
-            this.mainSplitContainer.Panel1.Controls.Add(this.upperButton);
+            this.mainSplitContainer.Panel1.Controls.Add(this.contactFoldersButton);
+            this.mainSplitContainer.Panel1.Controls.Add(this.allFoldersButton);
             this.mainSplitContainer.Panel1.Controls.Add(this.folderTreeView);
             // mainSplitContainer.Panel2
             this.mainSplitContainer.Panel2.Controls.Add(this.contentSplitContainer);
             this.mainSplitContainer.Size = new System.Drawing.Size(1103, 566);
             this.mainSplitContainer.SplitterDistance = 270;
             this.mainSplitContainer.TabIndex = 3;
-            // lowerButton
-            this.lowerButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            // contactFoldersButton
+            this.contactFoldersButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lowerButton.Image = global::OSTtovCardConverter.Properties.Resources.contact;
-            this.lowerButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lowerButton.Location = new System.Drawing.Point(0, 533);
-            this.lowerButton.Name = ResourceKeys.GetString(3688);
-            this.lowerButton.Size = new System.Drawing.Size(271, 33);
-            this.lowerButton.TabIndex = 24;
-            this.lowerButton.Text = ResourceKeys.GetString(4292);
-            this.lowerButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lowerButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.lowerButton.UseVisualStyleBackColor = true;
-            this.lowerButton.Click += new System.EventHandler(this.LowerButton_Click);
-            // upperButton
-            this.upperButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.contactFoldersButton.Image = global::OSTtovCardConverter.Properties.Resources.contact;
+            this.contactFoldersButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.contactFoldersButton.Location = new System.Drawing.Point(0, 533);
+            this.contactFoldersButton.Name = ResourceKeys.GetString(3688);
+            this.contactFoldersButton.Size = new System.Drawing.Size(271, 33);
+            this.contactFoldersButton.TabIndex = 24;
+            this.contactFoldersButton.Text = ResourceKeys.GetString(4292);
+            this.contactFoldersButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.contactFoldersButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.contactFoldersButton.UseVisualStyleBackColor = true;
+            this.contactFoldersButton.Click += new System.EventHandler(this.ContactFoldersButton_Click);
+            // allFoldersButton
+            this.allFoldersButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.upperButton.Image = global::OSTtovCardConverter.Properties.Resources.GetUpperButtonImage();
-            this.upperButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.upperButton.Location = new System.Drawing.Point(0, 501);
-            this.upperButton.Name = ResourceKeys.GetString(3962);
-            this.upperButton.Size = new System.Drawing.Size(271, 33);
-            this.upperButton.TabIndex = 23;
-            this.upperButton.Text = ResourceKeys.GetString(4320);
-            this.upperButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.upperButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.upperButton.UseVisualStyleBackColor = true;
-            this.upperButton.Click += new System.EventHandler(this.UpperButton_Click);
+            this.allFoldersButton.Image = global::OSTtovCardConverter.Properties.Resources.GetAllFoldersButtonImage();
+            this.allFoldersButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.allFoldersButton.Location = new System.Drawing.Point(0, 501);
+            this.allFoldersButton.Name = ResourceKeys.GetString(3962);
+            this.allFoldersButton.Size = new System.Drawing.Size(271, 33);
+            this.allFoldersButton.TabIndex = 23;
+            this.allFoldersButton.Text = ResourceKeys.GetString(4320);
+            this.allFoldersButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.allFoldersButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.allFoldersButton.UseVisualStyleBackColor = true;
+            this.allFoldersButton.Click += new System.EventHandler(this.AllFoldersButton_Click);
             // folderTreeView
             this.folderTreeView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
@@ -868,8 +868,8 @@ namespace OSTtovCardConverter {
 
         private System.ComponentModel.IContainer components;
         internal SplitContainer mainSplitContainer;
-        internal Button lowerButton;
-        internal Button upperButton;
+        internal Button contactFoldersButton;
+        internal Button allFoldersButton;
         internal TreeView folderTreeView;
         internal SplitContainer contentSplitContainer;
         internal FastObjectListView contactListView;

@@ -111,18 +111,18 @@ namespace OSTtovCardConverter.Tests
         }
 
         [Fact]
-        public void LowerButtonShowsContactFoldersAndUpperButtonAllFolders()
+        public void FolderButtonsSwitchBetweenContactFoldersAndAllFolders()
         {
             using (var form = ShowForm())
             {
-                form.lowerButton.PerformClick();
-                form.upperButton.PerformClick();
+                form.contactFoldersButton.PerformClick();
+                form.allFoldersButton.PerformClick();
                 Assert.Empty(form.folderTreeView.Nodes);
 
                 form.OpenStorage(Sample);
-                form.lowerButton.PerformClick();
+                form.contactFoldersButton.PerformClick();
                 Assert.Equal(new[] { "Contacts", "Suppliers" }, NodeTexts(form.folderTreeView.Nodes));
-                form.upperButton.PerformClick();
+                form.allFoldersButton.PerformClick();
                 Assert.Equal(new[] { "Root" }, NodeTexts(form.folderTreeView.Nodes));
                 Assert.Equal(new[] { "Inbox", "Contacts" }, NodeTexts(form.folderTreeView.Nodes[0].Nodes));
             }

@@ -13,8 +13,8 @@ namespace OSTtovCardConverter.Properties {
             get { return (Bitmap)resourceManager.GetObject("contact"); }
         }
 
-        internal static Bitmap GetUpperButtonImage() {
-            return (Bitmap)resourceManager.GetObject("upperButton");
+        internal static Bitmap GetAllFoldersButtonImage() {
+            return (Bitmap)resourceManager.GetObject("allFoldersButton");
         }
     }
 }
