@@ -1,12 +1,10 @@
 using Aspose.Email.Mapi;
 using Aspose.Email.Storage.Pst;
-using OSTtovCardConverter;
 using Welbelix;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace OSTtovCardConverter {
@@ -241,7 +239,6 @@ namespace OSTtovCardConverter {
         /// Builds the form's control tree inside suspended layout, so every control is sized and
         /// placed before one final layout pass.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
